@@ -41,8 +41,7 @@ namespace NotesAnalysisContainer.strings {
                     // The base name must match the manifest name of the embedded .resources file
                     // exactly. If it does not, the first GetString call throws
                     // MissingManifestResourceException rather than returning null.
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("NotesAnalysisContainer.strings.NotesAnalysisPopup.1033", typeof(NotesAnalysisPopup_1033).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("NotesAnalysisContainer.strings.NotesAnalysisPopup.1033", typeof(NotesAnalysisPopup_1033).Assembly);
                 }
                 return resourceMan;
             }
